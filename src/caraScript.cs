@@ -11,8 +11,7 @@ public class caraScript : MonoBehaviour
 
     private void Awake()
     {
-        GameObject targetObject = GameObject.Find("GM");
-        control = targetObject.GetComponent<control>();
+        control = GameObject.Find("GM").GetComponent<control>();
         rb = GetComponent<Rigidbody2D>();
 
     }

@@ -8,8 +8,7 @@ public class frutaScript : MonoBehaviour
 
     private void Awake()
     {
-        GameObject targetObject = GameObject.Find("GM");
-        control = targetObject.GetComponent<control>();
+        control = GameObject.Find("GM").GetComponent<control>();
         rb = GetComponent<Rigidbody2D>();
         
     }
