@@ -22,10 +22,10 @@ public class frutaScript : MonoBehaviour
     {
         if (other.gameObject.tag == "Player")
         {
-            // Range with ints excludes the upper bound, so q is 1 or 2, an even split between up
+            // Range with ints excludes the upper bound, so direccion is 1 or 2, an even split between up
             // and down.
-            int q = Random.Range(1, 3);
-            if (q == 1)
+            int direccion = Random.Range(1, 3);
+            if (direccion == 1)
             {
                 // A strong gravity scale flings the knocked fruit off screen in one direction
                 // instead of it staying in play.
